@@ -13,7 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// ahead-of-time build. To cover another type, add a method here that follows the same pattern.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Keeps the truth test (implicit bool operator) that AnimatorMessageListener inherits from

@@ -8,8 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     /// <summary>
     /// Class containing methods to ensure exposed APIs don't get stripped away.
     /// </summary>
-    [Preserve()]
-    public class AotStubs {
+    public partial class AotStubs {
         
         /// <summary>
         /// Method to ensure required methods are not stripped away at build time.
