@@ -89,7 +89,6 @@ namespace UnityEngine
         }
     }
 
-    [AttributeUsage(AttributeTargets.Field)]
     public class SerializeField : Attribute
     {
     }

@@ -69,7 +69,7 @@ namespace UnityEngine
 
         public void SendMessage(string methodName, object value)
         {
-            foreach (var behaviour in components.OfType<MonoBehaviour>().ToList())
+            foreach (var behaviour in components.OfType<MonoBehaviour>())
             {
                 behaviour.Call(methodName, value);
             }
