@@ -93,14 +93,15 @@ public static class Host
         }
         Time.RunFrame(0.1f);
 
+        var player = GameObject.Find("player");
         var finish = GameObject.Find("finish");
         var head = GameObject.Find("head");
         return string.Format(CultureInfo.InvariantCulture,
             "t={0} speed={1} torque={2} dust={3} head={4} crash-sounds={5} finish={6} finish-sound={7}",
             Time.time,
             GameObject.Find("snow").GetComponent<SurfaceEffector2D>().speed,
-            GameObject.Find("player").GetComponent<Rigidbody2D>().totalTorque,
-            OnOff(GameObject.Find("player").GetComponent<ParticleSystem>().isPlaying),
+            player.GetComponent<Rigidbody2D>().totalTorque,
+            OnOff(player.GetComponent<ParticleSystem>().isPlaying),
             OnOff(head.GetComponent<ParticleSystem>().isPlaying),
             head.GetComponent<AudioSource>().playedOneShots.Count,
             OnOff(finish.GetComponent<ParticleSystem>().isPlaying),
