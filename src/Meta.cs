@@ -7,13 +7,15 @@ public class Meta : MonoBehaviour
 
     [SerializeField] ParticleSystem finishEffect;
     [SerializeField] float czasM = 3f; 
+    bool hasFinished = false;
     private void OnTriggerEnter2D(Collider2D other) {
-        if(other.tag == "Gracz" )
+        // hasFinished makes this run once, so a second collider or a re-entry of "Gracz" does not
+        // restart the effect or sound, nor schedule another reload of scene 0.
+        if(other.tag == "Gracz" && !hasFinished)
         {
+            hasFinished = true;
             finishEffect.Play();
             GetComponent<AudioSource>().Play();
-            // No once-only flag, so each entry by "Gracz" schedules another reload of scene 0
-            // after czasM seconds.
             Invoke("ReloadSceneF",czasM);
         }
     }
