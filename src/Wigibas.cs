@@ -9,13 +9,13 @@ public class Wigibas : MonoBehaviour
     [SerializeField] float boostSpeed = 30f; 
     [SerializeField] float baseSpeed = 15f;
     SurfaceEffector2D surfaceEffector2D;
-    Rigidbody2D rbd2;
+    Rigidbody2D rb2d;
     bool canMove = true;
 
 
     void Start()
     {
-        rbd2 = GetComponent<Rigidbody2D>();
+        rb2d = GetComponent<Rigidbody2D>();
         surfaceEffector2D = FindObjectOfType<SurfaceEffector2D>();
     }
 
@@ -52,11 +52,11 @@ public class Wigibas : MonoBehaviour
         // Left takes priority; holding both keys applies only torquecos.
         if(Input.GetKey(KeyCode.LeftArrow))
         {
-            rbd2.AddTorque(torquecos);
+            rb2d.AddTorque(torquecos);
         }
         else if(Input.GetKey(KeyCode.RightArrow))
         {
-            rbd2.AddTorque(torqueprz);
+            rb2d.AddTorque(torqueprz);
         }
     }
 
